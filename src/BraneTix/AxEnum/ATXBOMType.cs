@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum ATXBOMType
+    {
+        None,
+        Template,
+        Variant,
+        ProdBOM,
+        Sample
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BRASARENDimComboType
+    {
+        Configuration,
+        Size,
+        Color,
+        Style
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BRASARENPreProdTaskType
+    {
+        Product,
+        SampleBook,
+        SampleWIP
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BRASARENRequestOrderStatus
+    {
+        Loaded,
+        Authorized,
+        Completed,
+        Rejected,
+        Error
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum BRASARENRequestOrderType
+    {
+        Sample,
+        Sales
+    }
+}
